@@ -61,13 +61,15 @@ Public Class SplitMerge
             Dim baseName As String = FileName.Substring(0, FileName.Length - ".001".Length)
             Dim parts As New List(Of String)
             Dim total As Long = 0
-            Do While File.Exists(baseName & "." & (parts.Count + 1).ToString("000"))
-                parts.Add(baseName & "." & (parts.Count + 1).ToString("000"))
-                total += New FileInfo(parts(parts.Count - 1)).Length
+            Dim part As String = FileName
+            Do While File.Exists(part)
+                parts.Add(part)
+                total += New FileInfo(part).Length
+                part = baseName & "." & (parts.Count + 1).ToString("000")
             Loop
             Using target As New FileStream(Path.Combine(OutputPath, Path.GetFileName(baseName)), FileMode.Create)
-                For Each part As String In parts
-                    Using source As New FileStream(part, FileMode.Open, FileAccess.Read)
+                For Each name As String In parts
+                    Using source As New FileStream(name, FileMode.Open, FileAccess.Read)
                         Copy(source, target, source.Length, total)
                     End Using
                 Next
